@@ -127,12 +127,12 @@ namespace VCSImpiccato
             {
                Punteggio = (4*nVite)*Parola.Length;
             }
-            else { Punteggio = (16*nVite)*Parola.Length; }
-            if (tempo <= 20 && lingua == "ita")
+            else if (tempo >= 20) { Punteggio = 16*Punteggio; }
+            else if (tempo <= 20 && lingua == "ita")
             {
                 Punteggio = (2*nVite)*Parola.Length;
             }
-            else { Punteggio = (8*nVite)*Parola.Length; }
+            else { Punteggio = 8*Punteggio; }
         }
 
         /// <summary>

@@ -73,9 +73,10 @@ namespace VCSImpiccato.Tests
         }
 
         [Theory]
-        [InlineData("ita", 30, 192)]
+        [InlineData("ita", 30, 96)]
         [InlineData("ita", 10, 48)]
-        [InlineData("ing", 10, 192)]
+        [InlineData("ing", 10, 1920)]
+        [InlineData("fr", 30, 4608)]
         public void CalcolaPunteggio_SecondoLinguaETempo(string lingua, int tempo, int atteso)
         {
             CImpiccato Impiccato = new CImpiccato();
