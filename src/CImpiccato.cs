@@ -147,8 +147,9 @@ namespace VCSImpiccato
             try
             {
                 StreamReader sr = new StreamReader("Record.txt");
-                int Record = int.Parse(sr.ReadLine());
+                string sRecord = sr.ReadLine();
                 sr.Close();
+                int Record = int.Parse(sRecord);
                 if (Record < Punteggio)
                 {
                     ret = true;
