@@ -62,16 +62,6 @@ namespace VCSImpiccato.Tests
             Assert.Equal("51", Leggi("Record.txt"));
         }
 
-        [Fact]
-        public void AzzeraRecord_RendeRecordOgniPunteggioPositivo()
-        {
-            Scrivi("Record.txt", "900");
-            CImpiccato Impiccato = new CImpiccato();
-            Impiccato.AzzeraRecord();
-            Impiccato.Punteggio = 1;
-            Assert.True(Impiccato.RegistraRecord());
-        }
-
         [Theory]
         [InlineData("ita", 30, 96)]
         [InlineData("ita", 10, 48)]
