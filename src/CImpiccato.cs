@@ -166,8 +166,7 @@ namespace VCSImpiccato
         {
             // Resets the stored record to 0, so any later positive score counts as a new record.
             StreamWriter sw = new StreamWriter("Record.txt");
-            int x = 0;
-            sw.WriteLine(x);
+            sw.WriteLine(0);
             sw.Close();
         }
 
