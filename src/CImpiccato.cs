@@ -180,7 +180,6 @@ namespace VCSImpiccato
             int i;
             string s;
             bool Trovato = false;
-            s = "";
             s = ParolaNascosta;
             ParolaNascosta = "";
             ParolaNascosta += Parola[0].ToString();
